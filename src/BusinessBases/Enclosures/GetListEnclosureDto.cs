@@ -1,0 +1,15 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using MideMex.MidaLia.Enclosures;
+
+namespace MideMex.MidaLia.BusinessBases.Enclosures;
+/// <summary>
+/// 获取附件请求参数
+/// </summary>
+public class GetListEnclosureDto : PagedAndSortedResultRequestDto
+{
+    /// <summary>
+    /// 关联的guid
+    /// </summary>
+    public Guid AssociatedKey { get; set; }
+}
