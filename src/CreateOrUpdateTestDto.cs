@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Domain.Entities;
 using Volo.Abp.ObjectExtending;
 using MideMex.MidaLia.BusinessDefinitions.ApplicationModules;
 using MideMex.MidaLia.Print;

@@ -6,7 +6,6 @@ using Volo.Abp.PermissionManagement;
 using Volo.Abp.SettingManagement;
 using Volo.Abp.Threading;
 using Volo.Abp.TenantManagement;
-using MideMex.MidaLia.SystemLogs;
 
 namespace MideMex.MidaLia;
 

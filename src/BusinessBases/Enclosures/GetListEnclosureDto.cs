@@ -1,6 +1,5 @@
 using System;
 using Volo.Abp.Application.Dtos;
-using MideMex.MidaLia.Enclosures;
 
 namespace MideMex.MidaLia.BusinessBases.Enclosures;
 /// <summary>

@@ -1,6 +1,5 @@
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.ObjectExtending;
-using MideMex.MidaLia.Blobs;
 using MideMex.MidaLia.BusinessDefinitions.ApplicationModules;
 using MideMex.MidaLia.Operators;
 using MideMex.MidaLia.PageDefinitions;

@@ -1,5 +1,4 @@
 using Volo.Abp.Application.Dtos;
-using MideMex.MidaLia.SystemOperations;
 
 namespace MideMex.MidaLia.BusinessOperations.PrintManagers;
 

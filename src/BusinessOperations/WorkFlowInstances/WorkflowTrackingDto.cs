@@ -4,7 +4,6 @@ using MideMex.MidaLia.SystemDictionaries.WorkFlows.WorkFlowInstances;
 using MideMex.MidaLia.SystemDictionaries.WorkFlows;
 using System.Collections.Generic;
 using MideMex.MidaLia.Operators;
-using MideMex.MidaLia.Users;
 
 namespace MideMex.MidaLia.BusinessOperations.WorkFlowInstances;
 

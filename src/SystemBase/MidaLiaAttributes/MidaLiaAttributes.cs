@@ -46,7 +46,7 @@ public class RequiredIfAnyAttribute : ValidationAttribute
             var currentValue = propertyInfo.GetValue(instance);
             // Equals is value equality for boxed values, so an enum property matches only an enum
             // DesiredValue of the same type, not its underlying int.
-            if (currentValue != null && (DesiredValue == null ? currentValue == null : currentValue.Equals(DesiredValue)))
+            if (object.Equals(currentValue, DesiredValue))
             {
                 if (value == null)
                 {
@@ -97,7 +97,7 @@ public class RequiredIfAttribute : ValidationAttribute
         }
 
         var currentValue = propertyInfo.GetValue(instance);
-        if (currentValue != null && (DesiredValue == null ? currentValue == null : currentValue.Equals(DesiredValue)))
+        if (object.Equals(currentValue, DesiredValue))
         {
             // 当依赖属性值匹配时，目标属性为必填
             if (value == null)

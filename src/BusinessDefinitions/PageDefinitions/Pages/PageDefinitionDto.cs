@@ -385,4 +385,74 @@ namespace MideMex.MidaLia.BusinessDefinitions.PageDefinitions.Pages
         /// </summary>
         public required TableFieldType TableFieldType { get; set; }
     }
+
+    /// <summary>
+    /// 页面定义Dto
+    /// </summary>
+    public class PageDefinitionDto : ExtensibleAuditedEntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 页面定义输出Dto
+    /// </summary>
+    public class OutPageDefinitionDto : ExtensibleFullAuditedEntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 获取页面定义列表的传输对象
+    /// </summary>
+    public class GetListPageDefinitionDto : PagedAndSortedResultRequestDto
+    {
+    }
+
+    /// <summary>
+    /// 布局控件Dto
+    /// </summary>
+    public class LayoutControlDto : ExtensibleEntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 数据控件Dto
+    /// </summary>
+    public class DataControlDto : ExtensibleEntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 页面按钮Dto
+    /// </summary>
+    public class PageButtonDto : EntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 关联条件Dto
+    /// </summary>
+    public class JoinConditionDto : EntityDto<Guid>
+    {
+    }
+
+    /// <summary>
+    /// 数据联动Dto: 触发条件满足时执行页面事件，并改变页面状态
+    /// </summary>
+    public class DataLinkageDto : EntityDto<Guid>
+    {
+        /// <summary>
+        /// 触发条件集合
+        /// </summary>
+        public List<TriggerConditionDto> TriggerConditions { get; set; } = [];
+
+        /// <summary>
+        /// 页面事件集合
+        /// </summary>
+        public List<PageEventDto> PageEvents { get; set; } = [];
+
+        /// <summary>
+        /// 页面状态集合
+        /// </summary>
+        public List<PageStateControlDto> PageStateControls { get; set; } = [];
+    }
 }
