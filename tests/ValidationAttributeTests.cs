@@ -115,6 +115,9 @@ public class ValidationAttributeTests
 
         Assert.Equal("One or more items are invalid", result.ErrorMessage);
         Assert.Equal(["[1].Name", "[1].Qty", "[2].Name"], result.MemberNames);
+
+        bill.Lines = [new Line { Name = "ok" }, null!, new Line { Name = "abcd" }];
+        Assert.Equal(["[1]", "[2].Name"], Assert.Single(Validate(bill)).MemberNames);
     }
 
     [Fact]

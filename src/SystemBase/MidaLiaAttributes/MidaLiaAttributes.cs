@@ -129,6 +129,14 @@ public class ValidateEnumerableAttribute : ValidationAttribute
             foreach (var item in enumerable)
             {
                 var itemResults = new List<ValidationResult>();
+                if (item == null)
+                {
+                    // A null item cannot be validated as an object; it is reported under its index.
+                    allResults.Add(new ValidationResult($"[Index {index}] The item is null.", new[] { $"[{index}]" }));
+                    index++;
+                    continue;
+                }
+
                 // Each item gets a fresh context, so items are validated as standalone objects
                 // without the parent instance.
                 var itemContext = new ValidationContext(item);
