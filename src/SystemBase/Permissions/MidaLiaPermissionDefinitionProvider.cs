@@ -13,7 +13,7 @@ public class MidaLiaPermissionDefinitionProvider : PermissionDefinitionProvider
     {
         // The group name is the key other modules use to add permissions under it, so renaming it
         // breaks those lookups.
-        context.AddGroup("MidaLia");
+        context.AddGroup(MidaLiaPermissions.GroupName);
     }
 
     private static LocalizableString L(string name)
